@@ -61,7 +61,7 @@ public class objectchange: MonoBehaviour
         PlayerCarChasis.gameObject.SetActive(false);
         firebrigade.gameObject.SetActive(false);
 
-        // The helicopter's turn is 5 seconds, shorter than the others' 10.
+        // The Tank's turn is 5 seconds, shorter than the others' 10.
         Invoke("ChangeCar4", 5);
     }
     public void ChangeCar4()
